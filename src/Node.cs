@@ -29,11 +29,11 @@ public sealed class Node
     /// Index marker.
     /// </summary>
     public long Offset = -1;
-    private List<Node> _LstC = new();
+    private List<Node> _children = new();
     public List<Node> Children
     {
         // Returns the live list, so callers' edits change this node's children directly.
-        get => _LstC;
+        get => _children;
         // Appends rather than replaces, so existing children stay; a null list and null entries
         // are skipped.
         set
@@ -42,14 +42,14 @@ public sealed class Node
             {
                 foreach (Node s in value)
                     if (s != null)
-                        _LstC.Add(s);
+                        _children.Add(s);
             }
         }
     }
     /// <summary>
     /// Write-only: each assignment appends one child, and null is ignored.
     /// </summary>
-    public Node Child { set { if (value != null) _LstC.Add(value); } }
+    public Node Child { set { if (value != null) _children.Add(value); } }
     /// <summary>
     /// For custom taggings.
     /// </summary>
