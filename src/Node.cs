@@ -40,9 +40,9 @@ public sealed class Node
         {
             if (value != null)
             {
-                foreach (Node s in value)
-                    if (s != null)
-                        _children.Add(s);
+                foreach (Node child in value)
+                    if (child != null)
+                        _children.Add(child);
             }
         }
     }
